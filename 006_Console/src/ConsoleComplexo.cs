@@ -18,13 +18,13 @@ namespace ConsoleApplication2
             bool y = false;
             if(i > 0)
             {
-
+                y = j == 0;
             }
             else
             {
                 if(i < 0)
                 {
-
+                    y = j == 0;
                 }
                 else
                 {
@@ -54,11 +54,11 @@ namespace ConsoleApplication2
             }
             else
             {
-
+                if (!y) Console.Write(j > 0 ? "{0}+" : "{0}", i);
             }
             if (y)
             {
-
+                if (!x) Console.WriteLine("{0}i", j);
             }
             else
             {

@@ -55,6 +55,7 @@ namespace ConsoleApplication2
         static void Main(string[] args)
         {
             double a, b;
+            teste();
             leNumeroComplexo(out a, out b);
             exibeNumeroComplexo(a, b);
         }
