@@ -12,57 +12,57 @@ namespace ConsoleApplication2
             b = double.Parse(Console.ReadLine());
         }
 
-        static private void exibeNumeroComplexo(double i, double j)
+        static private void exibeNumeroComplexo(double a, double b)
         {
-            bool x = false;
-            bool y = false;
-            if(i > 0)
+            bool apenasReal = false;
+            bool apenasUmaParte = false;
+            if(a > 0)
             {
-                y = j == 0;
+                apenasUmaParte = b == 0;
             }
             else
             {
-                if(i < 0)
+                if(a < 0)
                 {
-                    y = j == 0;
+                    apenasUmaParte = b == 0;
                 }
                 else
                 {
-                    y = true;
+                    apenasUmaParte = true;
                 }
                 
             }
-            if (j > 0)
+            if (b > 0)
             {
 
             }
             else 
             {
-                if(j < 0)
+                if(b < 0)
                 {
 
                 }
                 else
                 {
-                    x = true;
+                    apenasReal = true;
                 }
                 
             }
-            if (x)
+            if (apenasReal)
             {
-                Console.WriteLine(i);
+                Console.WriteLine(a);
             }
             else
             {
-                if (!y) Console.Write(j > 0 ? "{0}+" : "{0}", i);
+                if (!apenasUmaParte) Console.Write(b > 0 ? "{0}+" : "{0}", a);
             }
-            if (y)
+            if (apenasUmaParte)
             {
-                if (!x) Console.WriteLine("{0}i", j);
+                if (!apenasReal) Console.WriteLine("{0}i", b);
             }
             else
             {
-                Console.WriteLine("{0}i", j);
+                Console.WriteLine("{0}i", b);
             }
         }
 
