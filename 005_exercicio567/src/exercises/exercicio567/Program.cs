@@ -16,11 +16,11 @@ namespace ConsoleApplication2
             imaginario = b + d;
         }
 
-        private static void exibeNumeroComplexo(double i, double j, int k)
+        private static void exibeNumeroComplexo(double a, double b, int k)
         {
             string Sinal;
 
-            if (System.Math.Sign(j) < 0)
+            if (System.Math.Sign(b) < 0)
             {
                 Sinal = "-";
             }
@@ -29,17 +29,17 @@ namespace ConsoleApplication2
                 Sinal = "+";
             }
 
-            if (i != 0)
+            if (a != 0)
             {
-                System.Console.WriteLine("{0}{1}{2}i", i, Sinal, System.Math.Abs(j));
+                System.Console.WriteLine("{0}{1}{2}i", a, Sinal, System.Math.Abs(b));
             }
             else if (!Sinal.Equals("+"))
             {
-                System.Console.WriteLine("{0}{1}i", Sinal, System.Math.Abs(j));
+                System.Console.WriteLine("{0}{1}i", Sinal, System.Math.Abs(b));
             }
             else
             {
-                System.Console.WriteLine("{0}i", System.Math.Abs(j));
+                System.Console.WriteLine("{0}i", System.Math.Abs(b));
             }
         }
 
